@@ -119,10 +119,10 @@ namespace Awesome_Notepad
 		{
 			try
 			{
-				var FD = new FontDialog();
-				FD.Font = RichTextBox1.Font;
-				if (FD.ShowDialog() == DialogResult.OK)
-					RichTextBox1.Font = FD.Font;
+				var CD = new ColorDialog();
+				CD.Color = RichTextBox1.ForeColor;
+				if (CD.ShowDialog() == DialogResult.OK)
+					RichTextBox1.ForeColor = CD.Color;
 			}
 			catch (Exception ex)
 			{
