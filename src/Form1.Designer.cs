@@ -56,6 +56,7 @@ namespace Awesome_Notepad
         private ToolStripMenuItem _FontToolStripMenuItem;
         private ToolStripMenuItem _ExitToolStripMenuItem1;
         private ToolStripMenuItem _WordWrapToolStripMenuItem;
+        private ToolStripMenuItem _WordWrapOffToolStripMenuItem;
 
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  
@@ -89,6 +90,7 @@ namespace Awesome_Notepad
             ExitToolStripMenuItem1 = new ToolStripMenuItem();
             ToolStripSeparator4 = new ToolStripSeparator();
             WordWrapToolStripMenuItem = new ToolStripMenuItem();
+            WordWrapOffToolStripMenuItem = new ToolStripMenuItem();
             MenuStrip1.SuspendLayout();
             SuspendLayout();
             // 
@@ -194,7 +196,7 @@ namespace Awesome_Notepad
             // 
             // FormatToolStripMenuItem
             // 
-            FormatToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { ColorToolStripMenuItem, FontToolStripMenuItem, ToolStripSeparator4, WordWrapToolStripMenuItem });
+            FormatToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { ColorToolStripMenuItem, FontToolStripMenuItem, ToolStripSeparator4, WordWrapToolStripMenuItem, WordWrapOffToolStripMenuItem });
             FormatToolStripMenuItem.Name = "FormatToolStripMenuItem";
             FormatToolStripMenuItem.Size = new Size(53, 20);
             FormatToolStripMenuItem.Text = "Format";
@@ -254,6 +256,12 @@ namespace Awesome_Notepad
             WordWrapToolStripMenuItem.Name = "WordWrapToolStripMenuItem";
             WordWrapToolStripMenuItem.Size = new Size(152, 22);
             WordWrapToolStripMenuItem.Text = "Word Wrap";
+            // 
+            // WordWrapOffToolStripMenuItem
+            // 
+            WordWrapOffToolStripMenuItem.Name = "WordWrapOffToolStripMenuItem";
+            WordWrapOffToolStripMenuItem.Size = new Size(152, 22);
+            WordWrapOffToolStripMenuItem.Text = "Word Wrap Off";
             // 
             // Form1
             // 
@@ -659,6 +667,28 @@ namespace Awesome_Notepad
                 if (_WordWrapToolStripMenuItem != null)
                 {
                     _WordWrapToolStripMenuItem.Click += WordWrapToolStripMenuItem_Click;
+                }
+            }
+        }
+
+        internal virtual ToolStripMenuItem WordWrapOffToolStripMenuItem
+        {
+            get
+            {
+                return _WordWrapOffToolStripMenuItem;
+            }
+
+            set
+            {
+                if (_WordWrapOffToolStripMenuItem != null)
+                {
+                    _WordWrapOffToolStripMenuItem.Click -= WordWrapOffToolStripMenuItem_Click;
+                }
+
+                _WordWrapOffToolStripMenuItem = value;
+                if (_WordWrapOffToolStripMenuItem != null)
+                {
+                    _WordWrapOffToolStripMenuItem.Click += WordWrapOffToolStripMenuItem_Click;
                 }
             }
         }
