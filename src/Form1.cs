@@ -58,6 +58,7 @@ namespace Awesome_Notepad
 			{
 				ProjectData.SetProjectError(ex);
 				var SWTD = ex;
+				MessageBox.Show(SWTD.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -76,6 +77,7 @@ namespace Awesome_Notepad
 			{
 				ProjectData.SetProjectError(ex);
 				var SWTD = ex;
+				MessageBox.Show(SWTD.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				ProjectData.ClearProjectError();
 			}
 		}

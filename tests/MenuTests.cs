@@ -23,16 +23,25 @@ public class MenuTests : IDisposable
         parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
     // Clicks the menu item; the real dialog it opens is filled in by fill, then its button named press is clicked.
-    static void Click(ToolStripMenuItem item, string press, Action<List<Control>> fill = null)
+    // Returns the titles of the message boxes shown after that, each closed with OK.
+    static List<string> Click(ToolStripMenuItem item, string press, Action<List<Control>> fill = null)
     {
         Exception error = null;
+        Form first = null;
+        var messages = new List<string>();
         using (var timer = new Timer { Interval = 100 })
         {
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != first);
                 if (dialog == null) return;
-                timer.Stop();
+                if (first != null)
+                {
+                    messages.Add(dialog.Text);
+                    All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    return;
+                }
+                first = dialog;
                 try
                 {
                     var controls = All(dialog).ToList();
@@ -49,6 +58,7 @@ public class MenuTests : IDisposable
             item.PerformClick();
         }
         if (error != null) throw error;
+        return messages;
     }
 
     static void FileName(List<Control> controls, string path) =>
@@ -73,6 +83,8 @@ public class MenuTests : IDisposable
         var written = File.ReadAllText(path);
         Assert.StartsWith(@"{\rtf", written);
         Assert.Contains("saved words", written);
+        // No file can be made under /proc: the failure is shown in a message box.
+        Assert.Equal(new[] { "Save" }, Click((ToolStripMenuItem)form.FileToolStripMenuItem.DropDownItems[item], "Save", c => FileName(c, "/proc/note.anf")));
     }
 
     [Fact]
