@@ -40,6 +40,7 @@ namespace Awesome_Notepad
 			{
 				ProjectData.SetProjectError(ex);
 				var SWTD = ex;
+				MessageBox.Show(SWTD.Message, "Open", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				ProjectData.ClearProjectError();
 			}
 		}
