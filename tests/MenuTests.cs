@@ -78,13 +78,14 @@ public class MenuTests : IDisposable
     public void Save_and_Save_As_write_rich_text_to_the_chosen_file(string item)
     {
         var path = Path.Combine(dir, "note.anf");
+        var save = (ToolStripMenuItem)form.FileToolStripMenuItem.DropDownItems[item];
         form.RichTextBox1.Text = "saved words";
-        Click((ToolStripMenuItem)form.FileToolStripMenuItem.DropDownItems[item], "Save", c => FileName(c, path));
+        Click(save, "Save", c => FileName(c, path));
         var written = File.ReadAllText(path);
         Assert.StartsWith(@"{\rtf", written);
         Assert.Contains("saved words", written);
         // No file can be made under /proc: the failure is shown in a message box.
-        Assert.Equal(new[] { "Save" }, Click((ToolStripMenuItem)form.FileToolStripMenuItem.DropDownItems[item], "Save", c => FileName(c, "/proc/note.anf")));
+        Assert.Equal(new[] { "Save" }, Click(save, "Save", c => FileName(c, "/proc/note.anf")));
     }
 
     [Fact]
