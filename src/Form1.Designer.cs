@@ -44,7 +44,7 @@ namespace Awesome_Notepad
         private ToolStripMenuItem _NewToolStripMenuItem;
         private ToolStripMenuItem _OpenToolStripMenuItem;
         private ToolStripMenuItem _SaveToolStripMenuItem;
-        private ToolStripMenuItem _ExitToolStripMenuItem;
+        private ToolStripMenuItem _SaveAsToolStripMenuItem;
         private ToolStripMenuItem _UndoToolStripMenuItem;
         private ToolStripMenuItem _RedoToolStripMenuItem;
         private ToolStripMenuItem _CutToolStripMenuItem;
@@ -70,7 +70,7 @@ namespace Awesome_Notepad
             NewToolStripMenuItem = new ToolStripMenuItem();
             OpenToolStripMenuItem = new ToolStripMenuItem();
             SaveToolStripMenuItem = new ToolStripMenuItem();
-            ExitToolStripMenuItem = new ToolStripMenuItem();
+            SaveAsToolStripMenuItem = new ToolStripMenuItem();
             EditToolStripMenuItem = new ToolStripMenuItem();
             UndoToolStripMenuItem = new ToolStripMenuItem();
             RedoToolStripMenuItem = new ToolStripMenuItem();
@@ -106,7 +106,7 @@ namespace Awesome_Notepad
             // 
             // FileToolStripMenuItem
             // 
-            FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { NewToolStripMenuItem, OpenToolStripMenuItem, SaveToolStripMenuItem, ExitToolStripMenuItem, ToolStripSeparator3, ExitToolStripMenuItem1 });
+            FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { NewToolStripMenuItem, OpenToolStripMenuItem, SaveToolStripMenuItem, SaveAsToolStripMenuItem, ToolStripSeparator3, ExitToolStripMenuItem1 });
             FileToolStripMenuItem.Name = "FileToolStripMenuItem";
             FileToolStripMenuItem.Size = new Size(35, 20);
             FileToolStripMenuItem.Text = "File";
@@ -129,11 +129,11 @@ namespace Awesome_Notepad
             SaveToolStripMenuItem.Size = new Size(152, 22);
             SaveToolStripMenuItem.Text = "Save";
             // 
-            // ExitToolStripMenuItem
+            // SaveAsToolStripMenuItem
             // 
-            ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
-            ExitToolStripMenuItem.Size = new Size(152, 22);
-            ExitToolStripMenuItem.Text = "Save As..";
+            SaveAsToolStripMenuItem.Name = "SaveAsToolStripMenuItem";
+            SaveAsToolStripMenuItem.Size = new Size(152, 22);
+            SaveAsToolStripMenuItem.Text = "Save As..";
             // 
             // EditToolStripMenuItem
             // 
@@ -399,24 +399,24 @@ namespace Awesome_Notepad
             }
         }
 
-        internal virtual ToolStripMenuItem ExitToolStripMenuItem
+        internal virtual ToolStripMenuItem SaveAsToolStripMenuItem
         {
             get
             {
-                return _ExitToolStripMenuItem;
+                return _SaveAsToolStripMenuItem;
             }
 
             set
             {
-                if (_ExitToolStripMenuItem != null)
+                if (_SaveAsToolStripMenuItem != null)
                 {
-                    _ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
+                    _SaveAsToolStripMenuItem.Click -= SaveAsToolStripMenuItem_Click;
                 }
 
-                _ExitToolStripMenuItem = value;
-                if (_ExitToolStripMenuItem != null)
+                _SaveAsToolStripMenuItem = value;
+                if (_SaveAsToolStripMenuItem != null)
                 {
-                    _ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
+                    _SaveAsToolStripMenuItem.Click += SaveAsToolStripMenuItem_Click;
                 }
             }
         }

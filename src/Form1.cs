@@ -64,7 +64,7 @@ namespace Awesome_Notepad
 			}
 		}
 
-		private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+		private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			try
 			{

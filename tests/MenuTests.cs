@@ -74,7 +74,7 @@ public class MenuTests : IDisposable
 
     [Theory]
     [InlineData("SaveToolStripMenuItem")]
-    [InlineData("ExitToolStripMenuItem")]
+    [InlineData("SaveAsToolStripMenuItem")]
     public void Save_and_Save_As_write_rich_text_to_the_chosen_file(string item)
     {
         var path = Path.Combine(dir, "note.anf");
