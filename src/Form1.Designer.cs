@@ -54,7 +54,7 @@ namespace Awesome_Notepad
         private ToolStripMenuItem _SelectAllToolStripMenuItem;
         private ToolStripMenuItem _ColorToolStripMenuItem;
         private ToolStripMenuItem _FontToolStripMenuItem;
-        private ToolStripMenuItem _ExitToolStripMenuItem1;
+        private ToolStripMenuItem _ExitToolStripMenuItem;
         private ToolStripMenuItem _WordWrapToolStripMenuItem;
         private ToolStripMenuItem _WordWrapOffToolStripMenuItem;
 
@@ -87,7 +87,7 @@ namespace Awesome_Notepad
             Label1 = new Label();
             RichTextBox1 = new RichTextBox();
             ToolStripSeparator3 = new ToolStripSeparator();
-            ExitToolStripMenuItem1 = new ToolStripMenuItem();
+            ExitToolStripMenuItem = new ToolStripMenuItem();
             ToolStripSeparator4 = new ToolStripSeparator();
             WordWrapToolStripMenuItem = new ToolStripMenuItem();
             WordWrapOffToolStripMenuItem = new ToolStripMenuItem();
@@ -106,7 +106,7 @@ namespace Awesome_Notepad
             // 
             // FileToolStripMenuItem
             // 
-            FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { NewToolStripMenuItem, OpenToolStripMenuItem, SaveToolStripMenuItem, SaveAsToolStripMenuItem, ToolStripSeparator3, ExitToolStripMenuItem1 });
+            FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { NewToolStripMenuItem, OpenToolStripMenuItem, SaveToolStripMenuItem, SaveAsToolStripMenuItem, ToolStripSeparator3, ExitToolStripMenuItem });
             FileToolStripMenuItem.Name = "FileToolStripMenuItem";
             FileToolStripMenuItem.Size = new Size(35, 20);
             FileToolStripMenuItem.Text = "File";
@@ -240,11 +240,11 @@ namespace Awesome_Notepad
             ToolStripSeparator3.Name = "ToolStripSeparator3";
             ToolStripSeparator3.Size = new Size(149, 6);
             // 
-            // ExitToolStripMenuItem1
+            // ExitToolStripMenuItem
             // 
-            ExitToolStripMenuItem1.Name = "ExitToolStripMenuItem1";
-            ExitToolStripMenuItem1.Size = new Size(152, 22);
-            ExitToolStripMenuItem1.Text = "Exit";
+            ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
+            ExitToolStripMenuItem.Size = new Size(152, 22);
+            ExitToolStripMenuItem.Text = "Exit";
             // 
             // ToolStripSeparator4
             // 
@@ -625,24 +625,24 @@ namespace Awesome_Notepad
 
         internal virtual ToolStripSeparator ToolStripSeparator3 { get; set; }
 
-        internal virtual ToolStripMenuItem ExitToolStripMenuItem1
+        internal virtual ToolStripMenuItem ExitToolStripMenuItem
         {
             get
             {
-                return _ExitToolStripMenuItem1;
+                return _ExitToolStripMenuItem;
             }
 
             set
             {
-                if (_ExitToolStripMenuItem1 != null)
+                if (_ExitToolStripMenuItem != null)
                 {
-                    _ExitToolStripMenuItem1.Click -= ExitToolStripMenuItem1_Click;
+                    _ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
                 }
 
-                _ExitToolStripMenuItem1 = value;
-                if (_ExitToolStripMenuItem1 != null)
+                _ExitToolStripMenuItem = value;
+                if (_ExitToolStripMenuItem != null)
                 {
-                    _ExitToolStripMenuItem1.Click += ExitToolStripMenuItem1_Click;
+                    _ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
                 }
             }
         }

@@ -152,7 +152,7 @@ namespace Awesome_Notepad
 			}
 		}
 
-		private void ExitToolStripMenuItem1_Click(object sender, EventArgs e)
+		private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			ProjectData.EndApp();
 		}
