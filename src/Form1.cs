@@ -39,8 +39,7 @@ namespace Awesome_Notepad
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var SWTD = ex;
-				MessageBox.Show(SWTD.Message, "Open", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, "Open", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -58,8 +57,7 @@ namespace Awesome_Notepad
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var SWTD = ex;
-				MessageBox.Show(SWTD.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -77,8 +75,7 @@ namespace Awesome_Notepad
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var SWTD = ex;
-				MessageBox.Show(SWTD.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -130,7 +127,6 @@ namespace Awesome_Notepad
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var SWTD = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -147,7 +143,6 @@ namespace Awesome_Notepad
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var SWTD = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
